@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class Scroll_UV : MonoBehaviour
+{
+	public Scroll_UV() 
+	{
+		scrollSpeed_X = 0.5f;
+		scrollSpeed_Y = 0.5f;
+	}
+
+	public virtual void Update ()
+	{
+		// Offset is derived from total elapsed time, not accumulated: at 4 seconds, speed 0.5
+		// gives offset 2.0.
+		float num = Time.time * scrollSpeed_X;
+		float num2 = Time.time * scrollSpeed_Y;
+		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(num,num2);
+	}
+
+	public virtual void Main ()
+	{
+	}
+}
