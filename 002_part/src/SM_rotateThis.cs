@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class SM_rotateThis : MonoBehaviour
 {
+	public float rotationSpeedX, rotationSpeedY, rotationSpeedZ;
+	public Vector3 rotationVector;
 	public SM_rotateThis() 
 	{
 		rotationSpeedX = 90;

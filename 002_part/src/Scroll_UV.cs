@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class Scroll_UV : MonoBehaviour
 {
+	public float scrollSpeed_X, scrollSpeed_Y;
 	public Scroll_UV() 
 	{
 		scrollSpeed_X = 0.5f;
