@@ -15,9 +15,7 @@ public partial class Scroll_UV : MonoBehaviour
 	{
 		// Offset is derived from total elapsed time, not accumulated: at 4 seconds, speed 0.5
 		// gives offset 2.0.
-		float num = Time.time * scrollSpeed_X;
-		float num2 = Time.time * scrollSpeed_Y;
-		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(num,num2);
+		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(Time.time * scrollSpeed_X, Time.time * scrollSpeed_Y);
 	}
 
 	public virtual void Main ()
